@@ -1,13 +1,6 @@
 using Google.Protobuf;
-using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
-using Grpc.Core;
-using System;
 using System.Diagnostics;
-using pb = global::Google.Protobuf;
-using pbc = global::Google.Protobuf.Collections;
-using pbr = global::Google.Protobuf.Reflection;
-using scg = global::System.Collections.Generic;
 namespace RalvaLix.GrpcApi {
   /// <summary>
   /// Reply carrying four optional GrpcGreetSettings sub-messages (fields 1-4); a null field means
@@ -177,16 +170,16 @@ namespace RalvaLix.GrpcApi {
       if (greet_ != null) {
         // The 1 is the single-byte tag; ComputeMessageSize already includes the length prefix.
         // This must match the tags written in InternalWriteTo, or the length prefixes break.
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Greet);
+        size += 1 + CodedOutputStream.ComputeMessageSize(Greet);
       }
       if (greetDm_ != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(GreetDm);
+        size += 1 + CodedOutputStream.ComputeMessageSize(GreetDm);
       }
       if (bye_ != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Bye);
+        size += 1 + CodedOutputStream.ComputeMessageSize(Bye);
       }
       if (boost_ != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Boost);
+        size += 1 + CodedOutputStream.ComputeMessageSize(Boost);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
